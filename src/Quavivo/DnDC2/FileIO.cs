@@ -123,9 +123,9 @@ namespace DigitalSquire
 		public string usage;
 		public Frequency freq;
 		public Type type;
-		public static Color AtWill = Color.FromArgb(6000482);
-		public static Color Encounter = Color.FromArgb(8461362);
-		public static Color Daily = Color.FromArgb(4277058);
+		public static Color AtWill = Color.FromArgb(255, Color.FromArgb(6000482));
+		public static Color Encounter = Color.FromArgb(255, Color.FromArgb(8461362));
+		public static Color Daily = Color.FromArgb(255, Color.FromArgb(4277058));
 		public static Color AtWillText = Color.White;
 		public static Color EncounterText = Color.White;
 		public static Color DailyText = Color.White;
@@ -258,7 +258,7 @@ namespace DigitalSquire
 		public static Dictionary<ListViewItem,Power> getPowers(XElement xml)
 		{
 			Dictionary<ListViewItem,Power> ret = new Dictionary<ListViewItem,Power>();
-			IEnumerable<XElement> res = xml.Elements("CharacterSheet").Elements("PowerStats");
+			IEnumerable<XElement> res = xml.Elements("CharacterSheet").Elements("PowerStats").Elements("Power");
 			foreach (XElement el in res)
 			{
 				Power p = new Power(el);

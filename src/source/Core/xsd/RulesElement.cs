@@ -119,6 +119,10 @@ public class RulesElement {
             this.replacesField = value;
         }
     }
+    
+    public void Launch() {
+        Process.Start(this.url);
+    }
 }
 
 [GeneratedCodeAttribute("xsd", "2.0.50727.42")]

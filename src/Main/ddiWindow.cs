@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace DigitalSquire
+{
+    public partial class ddiWindow : Form
+    {
+        public ddiWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}
