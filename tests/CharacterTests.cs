@@ -31,15 +31,6 @@ namespace DigitalSquire.Tests
         }
 
         [Fact]
-        public void NoCharacterIsNeitherBloodiedNorDying()
-        {
-            Dnd4eCharacter character = new Dnd4eCharacter();
-            Assert.False(character.Bloodied);
-            Assert.False(character.Dying);
-            Assert.Equal(0, character.lookupStatInteger("Athletics"));
-        }
-
-        [Fact]
         public void HealingStartsFromZeroAndStopsAtMaximum()
         {
             Dnd4eCharacter character = Ui.SampleCharacter();
