@@ -241,7 +241,7 @@ namespace DigitalSquire
 
                 private void openCompendiumWindowInExternalBrowserToolStripMenuItem_Click(object sender, EventArgs e)
                 {
-                    System.Diagnostics.Process.Start("http://www.wizards.com/dndinsider/compendium/database.aspx");
+                    RulesElement.Open("http://www.wizards.com/dndinsider/compendium/database.aspx");
                 }
             #endregion
         #endregion

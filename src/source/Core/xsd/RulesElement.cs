@@ -121,7 +121,17 @@ public class RulesElement {
     }
     
     public void Launch() {
-        Process.Start(this.url);
+        Open(this.url);
+    }
+    
+    // Hands an address to the system's browser; Mono on Linux can't shell-execute one, so xdg-open takes it there.
+    public static void Open(string address) {
+        try {
+            Process.Start(address);
+        }
+        catch (Win32Exception) {
+            Process.Start("xdg-open", address);
+        }
     }
 }
 
