@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
@@ -88,6 +89,9 @@ namespace DigitalSquire.Tests
                 Assert.Equal("http://www.wizards.com/dndinsider/compendium/power.aspx?id=1", c.ruleUrls["Cleave"].url);
                 Assert.Null(c.ruleUrls["Second Wind"]);
             }
+            // Only web addresses go to the browser; a local program or file is refused.
+            character.ruleUrls["Cleave"].url = Ui.Sample;
+            Assert.Throws<UriFormatException>(() => character.ruleUrls["Cleave"].Launch());
         }
     }
 }

@@ -98,6 +98,13 @@ namespace DigitalSquire.Tests
                 Assert.Equal(new[] { "Spinning Sweep" }, Group(window, "powerGroupExpended"));
                 Assert.Empty(Group(window, "powerGroupEncounterAttack"));
                 Assert.Equal("Owes the innkeeper 3 gp", Ui.Find<TextBox>(window, "notesBox").Text);
+
+                // A file that isn't a saved state gives the message and keeps the loaded character.
+                File.WriteAllText(file, "not a saved state");
+                OpenFileDialog open = new OpenFileDialog();
+                open.FileName = file;
+                Assert.True(Ui.Dismiss(() => Ui.Call(window, "loadDsqFile", open)));
+                Assert.Equal("25 / 30 (+3)", Ui.Find<Label>(window, "hpLabel").Text);
             }
             File.Delete(file);
         }

@@ -44,6 +44,33 @@ namespace DigitalSquire.Tests
         }
 
         /// <summary>
+        /// Runs an action that shows a message box, closes the box as a click on OK would, and tells whether one showed.
+        /// </summary>
+        public static bool Dismiss(Action action)
+        {
+            bool shown = false;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.Modal)
+                        {
+                            shown = true;
+                            form.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        /// <summary>
         /// A main window as File > Load Character leaves it with a file chosen.
         /// </summary>
         public static MainWindow Load(string file)

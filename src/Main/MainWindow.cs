@@ -54,6 +54,11 @@ namespace DigitalSquire
                         MessageBox.Show("Invalid damage amount entered.");
                         return;
                     }
+                    catch(OverflowException)
+                    {
+                        MessageBox.Show("Invalid damage amount entered.");
+                        return;
+                    }
                     catch(ArgumentOutOfRangeException)
                     {
                         MessageBox.Show("Damage must be positive. If you need to heal, use the healing button below.");
@@ -395,6 +400,11 @@ namespace DigitalSquire
                         MessageBox.Show("Unable to find URL for this power.");
                         return;
                     }
+                    catch(UriFormatException)
+                    {
+                        MessageBox.Show("Unable to find URL for this power.");
+                        return;
+                    }
                 }
 
                 private void usePowerButton_Click(object sender, EventArgs e)
@@ -537,8 +547,19 @@ namespace DigitalSquire
             settings.DtdProcessing = DtdProcessing.Prohibit;
             settings.XmlResolver = null;
             XmlReader xmlReader = XmlReader.Create(reader, settings);
-            character = (Dnd4eCharacter)xser.Deserialize(xmlReader);
-            reader.Close();
+            try
+            {
+                character = (Dnd4eCharacter)xser.Deserialize(xmlReader);
+            }
+            catch (InvalidOperationException)
+            {
+                MessageBox.Show("Unable to load character");
+                return;
+            }
+            finally
+            {
+                reader.Close();
+            }
             setFormInfo();
             notesBox.Text = character.notes;
         }

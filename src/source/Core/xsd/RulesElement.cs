@@ -124,13 +124,18 @@ public class RulesElement {
         Open(this.url);
     }
     
-    // Hands an address to the system's browser; Mono on Linux can't shell-execute one, so xdg-open takes it there.
+    // Hands a web address to the system's browser; Mono on Linux can't shell-execute one, so xdg-open takes it there.
+    // Anything else, such as a local program or file, is refused with a UriFormatException.
     public static void Open(string address) {
+        Uri uri;
+        if (!Uri.TryCreate(address, UriKind.Absolute, out uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps)) {
+            throw new UriFormatException("Not a web address: " + address);
+        }
         try {
-            Process.Start(address);
+            Process.Start(uri.AbsoluteUri);
         }
         catch (Win32Exception) {
-            Process.Start("xdg-open", address);
+            Process.Start("xdg-open", uri.AbsoluteUri);
         }
     }
 }
