@@ -92,9 +92,9 @@ namespace DigitalSquire
 			}
 			if (m.Groups[3].Length == 0)
 			{
-				int rollSize = int.Parse(m.Groups[2].Value);
-				rollSize *= sign;
-				g.rolls.Add(rollSize);
+				int value = int.Parse(m.Groups[2].Value);
+				value *= sign;
+				g.rolls.Add(value);
 				g.isStatic = true;
 			}
 			else
@@ -258,8 +258,7 @@ namespace DigitalSquire
 		public static Dictionary<ListViewItem,Power> getPowers(XElement xml)
 		{
 			Dictionary<ListViewItem,Power> ret = new Dictionary<ListViewItem,Power>();
-			IEnumerable<XElement> res = xml.Elements("CharacterSheet").Elements("PowerStats").Elements("Power");
-			foreach (XElement el in res)
+			foreach (XElement el in xml.Elements("CharacterSheet").Elements("PowerStats").Elements("Power"))
 			{
 				Power p = new Power(el);
 				ret.Add(p.Key, p);
@@ -318,9 +317,7 @@ namespace DigitalSquire
 				mod += "+";
 			}
 			mod += attackBonus;
-			string body = mod;
-			body += " vs. " + defense + "; " + damage + " (" + name + ")";
-			return body;
+			return mod + " vs. " + defense + "; " + damage + " (" + name + ")";
 		}
 
 		public ListViewItem key
