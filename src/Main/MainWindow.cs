@@ -486,15 +486,15 @@ namespace DigitalSquire
             #region Skills
                 private void rollSkill(string skillName)
                 {
-                    int tmpint = character.lookupStatInteger(skillName);
+                    int bonus = character.lookupStatInteger(skillName);
                     DiceParser skillRoll;
-                    if(tmpint >= 0)
+                    if(bonus >= 0)
                     {
-                        skillRoll = new DiceParser("1d20+" + tmpint);
+                        skillRoll = new DiceParser("1d20+" + bonus);
                     }
                     else
                     {
-                        skillRoll = new DiceParser("1d20" + tmpint);
+                        skillRoll = new DiceParser("1d20" + bonus);
                     }
                     MessageBox.Show("Rolled " + skillName + ".\r\n\r\nTotal: " + skillRoll.Total);
                 }
