@@ -10,7 +10,6 @@ namespace DigitalSquire
         private Dnd4eCharacter c;
 
         private int healing;
-        private int tempHP;
 
         public HealingWindow(Dnd4eCharacter character)
         {
@@ -26,7 +25,6 @@ namespace DigitalSquire
             }
 
             healing = 0;
-            tempHP = 0;
         }
 
         private void gainTempHPBox_CheckedChanged(object sender, EventArgs e)
